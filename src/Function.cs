@@ -1,4 +1,3 @@
-using miru2_report.Class;
 using System;
 using System.Linq;
 using System.IO;
