@@ -110,8 +110,6 @@ namespace miru2_report {
 
             private global::System.Data.DataColumn column写真2title;
 
-            private global::System.Data.DataColumn columnグラフ範囲;
-
             private global::System.Data.DataColumn column開始日時;
 
             private global::System.Data.DataColumn columnデータバージョン;
@@ -323,12 +321,6 @@ namespace miru2_report {
                 }
             }
 
-            public global::System.Data.DataColumn グラフ範囲Column {
-                get {
-                    return this.columnグラフ範囲;
-                }
-            }
-
             public global::System.Data.DataColumn 開始日時Column {
                 get {
                     return this.column開始日時;
@@ -498,8 +490,7 @@ namespace miru2_report {
                 base.Columns.Add(this.column写真1title);
                 this.column写真2title = new global::System.Data.DataColumn("写真2title", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column写真2title);
-                this.columnグラフ範囲 = new global::System.Data.DataColumn("グラフ範囲", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnグラフ範囲);
+                base.Columns.Add(new global::System.Data.DataColumn("グラフ範囲", typeof(string), null, global::System.Data.MappingType.Element) { DefaultValue = "" });
                 this.column開始日時 = new global::System.Data.DataColumn("開始日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column開始日時);
                 this.columnデータバージョン = new global::System.Data.DataColumn("データバージョン", typeof(int), null, global::System.Data.MappingType.Element);
@@ -557,7 +548,6 @@ namespace miru2_report {
                 this.column備考2.DefaultValue = "";
                 this.column写真1title.DefaultValue = "";
                 this.column写真2title.DefaultValue = "";
-                this.columnグラフ範囲.DefaultValue = "";
                 this.column総データ数.DefaultValue = ((int)(0));
                 this.column温度表示.DefaultValue = false;
                 this.column初圧Ⅲ.DefaultValue = ((decimal)(0m));
