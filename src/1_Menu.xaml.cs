@@ -14,6 +14,11 @@ namespace miru2_report
             InitializeComponent();
         }
 
+        private void button_帳票作成_Click(object sender, RoutedEventArgs e)
+        {
+            Open(new _2_MainSelect());
+        }
+
         private void button_マスター設定_Click(object sender, RoutedEventArgs e)
         {
             Open(new _4_MasterSetting());

@@ -604,6 +604,7 @@ namespace miru2_report
                         DataRow dr = wdd.Tables["MainData"].NewRow();
                         dr.ItemArray = selectedData[i].ItemArray;
                         wdd.Tables["MainData"].Rows.Add(dr);
+                        selectedData[i].AcceptChanges();
                     }
                     DataRow kojiInfoRow = wdd.Tables["工事情報"].NewRow();
                     kojiInfoRow.ItemArray = koji_info.ItemArray;

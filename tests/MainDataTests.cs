@@ -93,5 +93,16 @@ namespace miru2_report.Tests
             Assert.Same(copy.Tables["室系統"], copy.室系統);
             Assert.Equal(md.室系統.Count, copy.室系統.Count);
         }
+
+        [Fact]
+        public void The_placeholder_photo_saves_as_PNG_as_a_record_without_a_photo_gets_it()
+        {
+            using (var stream = new MemoryStream())
+            {
+                Properties.Resources.photo.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+
+                Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, stream.ToArray().Take(4));
+            }
+        }
     }
 }
