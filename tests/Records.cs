@@ -12,9 +12,10 @@ namespace miru2_report.Tests
     {
         public static readonly MainData Data = new MainData();
 
-        public static MainData.MainDataRow Td2(string building, string room, string kind = "圧力", int samples = 60, decimal value = 1.5m)
+        public static MainData.MainDataRow Td2(string building, string room, string kind = "圧力", int samples = 60, decimal value = 1.5m, MainData data = null)
         {
-            var row = Data._MainData.NewMainDataRow();
+            var table = (data ?? Data)._MainData;
+            var row = table.NewMainDataRow();
             row.データバージョン = 2;
             row.開始日時 = new DateTime(2024, 4, 1, 9, 0, 0);
             row.シリアル = "RA1234";
@@ -42,11 +43,12 @@ namespace miru2_report.Tests
             }
             row.データ = Enumerable.Repeat(value, samples).ToArray();
             row["生データ"] = new byte[] { 0x20, 0x24 };
-            row.写真1 = new byte[] { 1, 2, 3 };
+            row.写真1 = Png(400, 300);
             row.写真1_ena = true;
-            row.写真2 = new byte[] { 9 };
+            // A record without a second photo gets the placeholder, as the import does.
+            row.写真2 = Png(320, 240);
             row.写真2_ena = false;
-            Data._MainData.Rows.Add(row);
+            table.Rows.Add(row);
             return row;
         }
 
@@ -65,6 +67,16 @@ namespace miru2_report.Tests
             row.データ = Enumerable.Range(1, samples).Select(i => 1.5m - i / 1000m).ToArray();
             row.温度データ = Enumerable.Range(1, samples).Select(i => (decimal)(20 + i % 5)).ToArray();
             return row;
+        }
+
+        public static byte[] Png(int width, int height)
+        {
+            using (var bitmap = new System.Drawing.Bitmap(width, height))
+            using (var stream = new System.IO.MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                return stream.ToArray();
+            }
         }
 
         public static MainData.工事情報Row Project()

@@ -59,8 +59,8 @@ namespace miru2_report.Tests
             Assert.Equal(false, pages[0]["グラフ表示4"]);
             Assert.Equal(DBNull.Value, pages[0]["写真4"]);
             Assert.Equal(3, pages[1]["データNo1"]);
-            Assert.Equal(new byte[] { 1, 2, 3 }, pages[1]["写真1"]);
-            Assert.Equal(new byte[] { 9 }, pages[1]["写真2"]);
+            Assert.Equal(withTwo.写真1, pages[1]["写真1"]);
+            Assert.Equal(withTwo.写真2, pages[1]["写真2"]);
             Assert.Equal("2枚目", pages[1]["備考2"]);
             Assert.Equal(false, pages[1]["グラフ表示2"]);
         }
