@@ -1,9 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using csv取扱;
-using mdbDataClass;
-using CommonLib;
 using Microsoft.Reporting.WinForms;
 
 namespace miru2_report

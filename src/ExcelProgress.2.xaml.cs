@@ -4,15 +4,11 @@ using System.Runtime.InteropServices;
 
 using System.Windows.Threading;
 using System.Windows.Documents;
-using 共通処理;
-using static miru2_report.ReportList;
-using MainData.MainDataTableAdapters;
 using static miru2_report.ExcelProgress;
 using System.Threading.Tasks;
 
 namespace miru2_report
 {
-    using MasterData.MasterDataTableAdapters;
     using System.Linq;
 
     /// <summary>
@@ -25,7 +21,7 @@ namespace miru2_report
             (DataContext as ProgressBar).Progress = 0;
             progbar.Minimum = 0;
             // The range covers the fixed steps plus one step per measurement.
-            progbar.Maximum = 4 + dataRows.Length - 1; //作成開始通知＋保存ファイル確認もプログレス画面
+            progbar.Maximum = 4 + dataRows.Length; //作成開始通知＋保存ファイル確認もプログレス画面
             Title = "一覧表作成中";
             LineColumn lCol = default(LineColumn);
             int ftype = 0;
@@ -76,6 +72,10 @@ namespace miru2_report
             {
                 excelApp = Activator.CreateInstance(Type.GetTypeFromProgID("Excel.Application"));
                 workbooks = excelApp.Workbooks;
+                // The chosen file is first written with the template, which Add then opens.
+                state = new ExportState { sfd = sfd, kojiinfo = kojiinfo };
+                state.WriteTemplate();
+                this.dataRows = dataRows;
                 workbook = workbooks.Add(sfd.FileName);
                 sheets = workbook.Worksheets;
                 // Alerts are off so Save and the writers raise no Excel prompts. They are turned
@@ -129,7 +129,7 @@ namespace miru2_report
                     }
 
                 }
-                else
+                else if (excelApp != null)
                 {
                     excelApp.DisplayAlerts = true;
                     excelApp.Visible = true;

@@ -23,9 +23,9 @@ namespace miru2_report
             (this.DataContext as ProgressBar).Progress = 0;
             progbar.Minimum =　0;
             // There are nine fixed stage increments plus one per record counted in the per-group
-            // loops. For example, 5 rows gives Maximum 9 + 5 - 1 = 13. A row matching more than
+            // loops. For example, 5 rows gives Maximum 9 + 5 = 14. A row matching more than
             // one test type is counted once per matching loop.
-            progbar.Maximum = 9 + dataRows.Length-1;
+            progbar.Maximum = 9 + dataRows.Length;
             Title = "一覧表作成中";
             LineColumn lCol圧力 = default(LineColumn);
             LineColumn lCol空圧 = default(LineColumn);
@@ -119,6 +119,12 @@ namespace miru2_report
 
                 workbooks = excelApp.Workbooks;
                 // Workbooks.Add is given the chosen path as its template argument.
+                // The chosen file is first written with the template, which Add then opens.
+                state = new ExportState { sfd = sfd, kojiinfo = kojiinfo, dataRows = dataRows, rows圧力 = rows圧力, rows空圧 = rows空圧, rows満水 = rows満水, grp圧力 = grp圧力, grp空圧 = grp空圧, grp満水 = grp満水 };
+                state.WriteTemplate();
+                lCol圧力 = state.lCol圧力;
+                lCol空圧 = state.lCol空圧;
+                lCol満水 = state.lCol満水;
                 workbook = workbooks.Add(sfd.FileName);
                 // Alerts stay off until the finally block restores them on the non-cancel path.
                 sheets = workbook.Worksheets;
@@ -267,13 +273,17 @@ namespace miru2_report
                     // This sheet name must exist in the workbook, or the indexer fails before the
                     // loop.
                     worksheet = sheets["圧力試験一覧表"];
+                    var writer圧力 = new p { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = rows圧力 };
+                    int index圧力 = 0;
                     for (int i = 0; i < grp圧力.Length; i++)
                     {
-                        // The per-row loop only advances progress and polls cancelFlag, once per
-                        // record.
+                        // Each 配管用途 starts a page; the per-row loop writes the record, advances
+                        // progress and polls cancelFlag, once per record.
                         var rows圧力2 = grp圧力[i].ToArray();
+                        index圧力 = NextPage(index圧力);
                         for (int j = 0; j < rows圧力2.Length; j++)
                         {
+                            writer圧力.dh(rows圧力2[j], ListRow(index圧力++), lCol圧力);
                             if (cancelFlag)
                             {
                                 //キャンセルされた
@@ -291,11 +301,15 @@ namespace miru2_report
                 if (rows空圧.Length > 0)
                 {
                     worksheet = sheets["空圧試験一覧表"];
+                    var writer空圧 = new p { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = rows空圧 };
+                    int index空圧 = 0;
                     for (int i = 0; i < grp空圧.Length; i++)
                     {
                         var rows空圧2 = grp空圧[i].ToArray();
+                        index空圧 = NextPage(index空圧);
                         for (int j = 0; j < rows空圧2.Length; j++)
                         {
+                            writer空圧.dh(rows空圧2[j], ListRow(index空圧++), lCol空圧);
                             if (cancelFlag)
                             {
                                 //キャンセルされた
@@ -313,11 +327,15 @@ namespace miru2_report
                 if (rows満水.Length > 0)
                 {
                     worksheet = sheets["満水試験一覧表"];
+                    var writer満水 = new p { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = rows満水 };
+                    int index満水 = 0;
                     for (int i = 0; i < grp満水.Length; i++)
                     {
                         var rows満水2 = grp満水[i].ToArray();
+                        index満水 = NextPage(index満水);
                         for (int j = 0; j < rows満水2.Length; j++)
                         {
+                            writer満水.dh(rows満水2[j], ListRow(index満水++), lCol満水);
                             if (cancelFlag)
                             {
                                 //キャンセルされた
@@ -356,7 +374,7 @@ namespace miru2_report
                         excelApp.Quit();
                     }
                 }
-                else //保存完了時の処理　アラート再表示
+                else if (excelApp != null) //保存完了時の処理　アラート再表示
                 {
                     // The non-cancel path also runs here when an exception escapes the try. In
                     // that case excelApp may still be null if creation failed.

@@ -12,7 +12,7 @@ namespace miru2_report
     /// </summary>
     public partial class ExcelProgress : Window
     {
-        private void extStart(DataRow[] dataRows, dynamic workbook)
+        private void extStart(MainData.MainDataRow[] dataRows, dynamic workbook)
         {
             dynamic worksheet;
             dynamic range;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using miru2_report_Common.帳票;
 
 
 
@@ -11,7 +10,6 @@ using miru2_report_Common.帳票;
 
 
 using System.Windows.Threading;
-using miru2_report.MainDataTableAdapters;
 using System.Drawing.Imaging;
 
 namespace miru2_report

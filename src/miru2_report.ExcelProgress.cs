@@ -18,6 +18,8 @@ namespace miru2_report {
                 this.range = this.worksheet.Cells[rowindex, lclm.試験日];
                 this.range.Value = writerow.開始日時;
                 this.range = this.worksheet.Cells[rowindex, lclm.室系統];
+                this.range.Value = writerow.室系統;
+                this.range = this.worksheet.Cells[rowindex, lclm.接合種別];
                 this.range.Value = writerow.接合種別;
                 // The kind checks are separate ifs, so a kind name containing both "満水" and "圧力"
                 // fills both the water-level and pressure columns.
