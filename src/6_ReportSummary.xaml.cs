@@ -1,4 +1,3 @@
-using miru2_report.Class;
 using System.Windows;
 using System.Windows.Forms;
 using System.Data;
