@@ -113,7 +113,8 @@ namespace miru2_report
                     }
                 }
                 worksheet.Select(); //11.ファイルを保存する（既存ファイルを上書き保存）
-                workbook.Save();
+                // A workbook made by Add from the template has no path yet: it is saved over the chosen file.
+                workbook.SaveAs(sfd.FileName);
             }
             finally
             {

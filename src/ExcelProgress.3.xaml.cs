@@ -357,7 +357,8 @@ namespace miru2_report
                 // ★★★★★★★★★★★★★★★★★★★★★★★
                 // 保存
                 // ★★★★★★★★★★★★★★★★★★★★★★★
-                workbook.Save();
+                // A workbook made by Add from the template has no path yet: it is saved over the chosen file.
+                workbook.SaveAs(sfd.FileName);
             }
             finally
             {
