@@ -1122,10 +1122,11 @@ namespace miru2_report
 
         private void menu_削除_Click(object sender, RoutedEventArgs e)
         {
-            // Each RemoveAt moves the selection, so the loop runs until nothing is selected.
-            while (dataGrid.SelectedIndex >= 0)
+            // Removing the current row makes the next one current and selected, so the selected
+            // rows are taken first and then removed.
+            foreach (var row in dataGrid.SelectedItems.Cast<DataRowView>().Select(v => v.Row).ToList())
             {
-                mainData.Tables["MainData"].Rows.RemoveAt(dataGrid.SelectedIndex);
+                mainData.Tables["MainData"].Rows.Remove(row);
             }
         }
 
