@@ -246,35 +246,6 @@ namespace miru2_report
 
             for (int i = 0; i < selectedData.Count; i++)
             {
-                #region 工事情報セット
-                distdr.帳票タイトル = title;
-                distdr.工事名称 = master.工事名称;
-                distdr.工事会社 = master.工事会社;
-                // The Shift-JIS byte count serves as a width measure: full-width characters count
-                // 2 and half-width characters count 1. For example, 15 full-width characters give
-                // 30 bytes and still get 10.5pt.
-                if (Encoding.GetEncoding("Shift-JIS").GetByteCount(distdr.工事会社) <= 30)
-                    distdr.工事会社Fsize = "10.5pt";
-                else
-                    distdr.工事会社Fsize = "8.5pt";
-                distdr.工事責任者 = master.工事責任者;
-                if (Encoding.GetEncoding("Shift-JIS").GetByteCount(distdr.工事責任者) <= 14)
-                    distdr.工事責任者Fsize = "10.5pt";
-                else
-                    distdr.工事責任者Fsize = "8.5pt";
-                distdr.試験会社 = master.試験会社;
-                if (Encoding.GetEncoding("Shift-JIS").GetByteCount(distdr.試験会社) <= 30)
-                    distdr.試験会社Fsize = "10.5pt";
-                else
-                    distdr.試験会社Fsize = "8.5pt";
-                distdr.試験責任者 = master.試験責任者;
-                if (Encoding.GetEncoding("Shift-JIS").GetByteCount(distdr.試験責任者) <= 14)
-                    distdr.試験責任者Fsize = "10.5pt";
-                else
-                    distdr.試験責任者Fsize = "8.5pt";
-                #endregion
-
-
                 // Only when a page already holds at least one slot. A group change at row 1 needs
                 // no padding.
                 if (i != 0 && row != 1)
@@ -305,6 +276,35 @@ namespace miru2_report
                     row = 1;
                     distdr = this.reportDataset.ReportData.NewReportDataRow();
                 }
+
+                // Written after the page breaks, so a page begun by this record gets it too.
+                #region 工事情報セット
+                distdr.帳票タイトル = title;
+                distdr.工事名称 = master.工事名称;
+                distdr.工事会社 = master.工事会社;
+                // The Shift-JIS byte count serves as a width measure: full-width characters count
+                // 2 and half-width characters count 1. For example, 15 full-width characters give
+                // 30 bytes and still get 10.5pt.
+                if (Encoding.GetEncoding("Shift-JIS").GetByteCount(distdr.工事会社) <= 30)
+                    distdr.工事会社Fsize = "10.5pt";
+                else
+                    distdr.工事会社Fsize = "8.5pt";
+                distdr.工事責任者 = master.工事責任者;
+                if (Encoding.GetEncoding("Shift-JIS").GetByteCount(distdr.工事責任者) <= 14)
+                    distdr.工事責任者Fsize = "10.5pt";
+                else
+                    distdr.工事責任者Fsize = "8.5pt";
+                distdr.試験会社 = master.試験会社;
+                if (Encoding.GetEncoding("Shift-JIS").GetByteCount(distdr.試験会社) <= 30)
+                    distdr.試験会社Fsize = "10.5pt";
+                else
+                    distdr.試験会社Fsize = "8.5pt";
+                distdr.試験責任者 = master.試験責任者;
+                if (Encoding.GetEncoding("Shift-JIS").GetByteCount(distdr.試験責任者) <= 14)
+                    distdr.試験責任者Fsize = "10.5pt";
+                else
+                    distdr.試験責任者Fsize = "8.5pt";
+                #endregion
 
                 // The record index doubles as データNo, so every record's chart rows stay separate.
                 this.ChartDataSet(selectedData[i], distdr, page, row, i);

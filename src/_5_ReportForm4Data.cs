@@ -207,9 +207,6 @@ namespace miru2_report {
             // Each Report4Data row is one page with four chart slots, numbered 1 to 4 by rowcnt. A
             // row is added to the table only after its slots are filled or padded with dummies.
             for (int i = 0; i < selectedData.Count; i++) {
-                // 工事情報
-                工事情報Set();
-
                 // グラフ用
                 // ①ここが行を跨ぐときのブレイクポイント、②ここが棟場所のブレイクポイント（棟場所が画面に表示されないため）。直前のレコードで判定してグラフ欄をダミーで埋める
                 if (i != 0 && rowcnt != 1
@@ -222,8 +219,6 @@ namespace miru2_report {
                     rowcnt = 1;
                     report4DataSet.Report4Data.AddReport4DataRow(dr);
                     dr = report4DataSet.Report4Data.NewReport4DataRow();
-
-                    工事情報Set();
                 }
 
                 // データ
@@ -236,6 +231,9 @@ namespace miru2_report {
                     rowcnt = 1;
                     dr = report4DataSet.Report4Data.NewReport4DataRow();
                 }
+
+                // 工事情報: after the page breaks, so a page begun by this record gets it too
+                工事情報Set();
 
                 ChartDataSet(selectedData[i], dr, rowcnt, i);
                 // 写真2

@@ -20,6 +20,13 @@ namespace miru2_report.Tests
             return koji;
         }
 
+        // The control keeps its DataSet in a private designer field.
+        static Report4DataSet.Report4DataDataTable Pages(_5_ReportForm4Data rf)
+        {
+            var field = typeof(_5_ReportForm4Data).GetField("report4DataSet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return ((Report4DataSet)field.GetValue(rf)).Report4Data;
+        }
+
         [Fact]
         public void ReportForm1Data_reports_only_the_selected_rows_each_with_its_own_chart_rows()
         {
@@ -85,9 +92,7 @@ namespace miru2_report.Tests
             var rf = new _5_ReportForm4Data(rows, "室系統", MasterProject(joints: false), "データシート");
             rf.reportViewer1.RefreshReport();
 
-            // The control keeps its DataSet in a private designer field.
-            var dataSet = (Report4DataSet)typeof(_5_ReportForm4Data).GetField("report4DataSet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rf);
-            var pages = dataSet.Report4Data;
+            var pages = Pages(rf);
             Assert.Equal(3, pages.Rows.Count);
             // The second photo of record 0 takes slot 2, records 1 and 2 slots 3 and 4.
             Assert.Equal(new object[] { 0, 0, 1, 2 }, Enumerable.Range(1, 4).Select(n => pages.Rows[0]["データNo" + n]));
@@ -98,6 +103,19 @@ namespace miru2_report.Tests
             Assert.Equal("B棟", pages.Rows[2]["棟場所1"]);
             Assert.Equal((byte)2, ((Report4DataSet.Report4DataRow)pages.Rows[0]).数表示数);
             Assert.Contains("[Report4DataChart]", Encoding.UTF8.GetString(rf.reportViewer1.LocalReport.Render("PDF")));
+        }
+
+        [Fact]
+        public void ReportForm4Data_puts_the_project_on_a_last_page_begun_for_a_second_photo_on_slot_4()
+        {
+            var withTwo = Records.Td2("A棟", "竪主管");
+            withTwo.写真2_ena = true;
+            var rows = Records.List(Records.Td2("A棟", "竪主管"), Records.Td2("A棟", "竪主管"), Records.Td2("A棟", "竪主管"), withTwo);
+
+            var pages = Pages(new _5_ReportForm4Data(rows, "室系統", MasterProject(), "データシート"));
+
+            Assert.Equal(2, pages.Rows.Count);
+            Assert.All(pages, p => Assert.Equal(new object[] { "データシート", "マスター工事", (byte)3 }, new object[] { p.帳票タイトル, p.工事名称, p.数表示数 }));
         }
 
         [Fact]

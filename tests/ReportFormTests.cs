@@ -44,6 +44,8 @@ namespace miru2_report.Tests
             Assert.Equal(2, pages[1]["データNo1"]);
             Assert.Equal("B棟", pages[2]["棟場所1"]);
             Assert.Equal("室系統", pages[2].帳票書式);
+            // Every page carries the header, the last one too, begun by the change to B棟.
+            Assert.All(pages, p => Assert.Equal(new[] { "圧力試験データシート", "テスト工事", "見本建設", "10.5pt" }, new[] { p.帳票タイトル, p.工事名称, p.工事会社, p.工事会社Fsize }));
         }
 
         [Fact]
@@ -63,6 +65,7 @@ namespace miru2_report.Tests
             Assert.Equal(withTwo.写真2, pages[1]["写真2"]);
             Assert.Equal("2枚目", pages[1]["備考2"]);
             Assert.Equal(false, pages[1]["グラフ表示2"]);
+            Assert.All(pages, p => Assert.Equal("テスト工事", p.工事名称));
         }
 
         [Fact]
