@@ -2,6 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using miru2_report;
 
@@ -44,6 +45,13 @@ namespace excelExport
         public void Excel_Kaiseki(MainData.MainDataRow row, decimal max, decimal min)
         {
             decimal[] data = row.データ;
+            // A version-2 record holds the device's whole sample area, with filler after the test
+            // (-20 for 満水, else 0): the trailing filler is dropped, as the report does.
+            if (row.データバージョン < 3)
+            {
+                decimal filler = row.試験種別 == "満水" ? -20 : 0;
+                data = data.Take(Array.FindLastIndex(data, v => v != filler) + 1).ToArray();
+            }
             decimal span = SamplingMinutes(row.測定周期);
             var values = new object[data.Length + 1, 2];
             values[0, 0] = "経過時間(min)";
