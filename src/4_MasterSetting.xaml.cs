@@ -492,9 +492,10 @@ namespace miru2_report
 			switch (result)
 			{
 				case MessageBoxResult.Yes:
-					// This table has no default list, so a reset leaves it empty. It still counts
-					// as a change if rows existed before.
-					masterdata.試験担当者.Clear();
+					// This table has no default list, so a reset leaves it empty. Each row is
+					// deleted rather than cleared, so the reset counts as a change if rows existed.
+					foreach (DataRow row in masterdata.試験担当者.Select())
+						row.Delete();
 					
 					break;
 			}
