@@ -143,9 +143,11 @@ namespace miru2_report
         {
             if (lCol == null)
             {
-                lCol = Layout(shube);
                 worksheet = sheets["一覧表"];
             }
+            // Each record in the layout of its own kind, as the 配管用途 export writes each kind:
+            // a 満水 record in a mixed list needs lCol満水's 水位変化 column.
+            lCol = valuerow.試験器機種.Contains("満水") ? state.lCol満水 : valuerow.試験器機種.Contains("空圧") ? state.lCol空圧 : state.lCol圧力;
             if (index % 30 == 0)
             {
                 range = worksheet.Cells[6 + 44 * (index / 30), 2];
