@@ -6,10 +6,6 @@ namespace miru2_report.Properties {
     internal class Resources {
 
         /// <summary>
-        /// The picture a record without a photo gets: a blank placeholder (Resources/photo.png).
-        /// Each call gives a new Bitmap that does not depend on the resource stream.
-        /// </summary>
-        /// <summary>
         /// The Excel templates of the lists, by how many of 漏洩数 and 配管延長 are shown (0, 1 or 2):
         /// blank workbooks holding the sheets the exports name (Resources/haikan0-2.xlsx).
         /// </summary>
@@ -39,6 +35,10 @@ namespace miru2_report.Properties {
             }
         }
 
+        /// <summary>
+        /// The picture a record without a photo gets: a blank placeholder (Resources/photo.png).
+        /// Each call gives a new Bitmap that does not depend on the resource stream.
+        /// </summary>
         internal static global::System.Drawing.Bitmap photo {
             get {
                 using (var stream = typeof(Resources).Assembly.GetManifestResourceStream("miru2_report.Resources.photo.png"))
