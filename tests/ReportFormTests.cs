@@ -88,7 +88,7 @@ namespace miru2_report.Tests
         [Fact]
         public void A_version_2_water_chart_drops_the_unused_filler_readings()
         {
-            var row = Records.Td2("A棟", "竪主管", kind: "満水", samples: 60, value: -20m);
+            var row = Records.Td2("A棟", "竪主管", kind: "満水");
             row.データ = Enumerable.Repeat(-1.0m, 30).Concat(Enumerable.Repeat(-20m, 30)).ToArray();
 
             var rf = Report("室系統", row);
