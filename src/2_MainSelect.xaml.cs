@@ -147,10 +147,10 @@ namespace miru2_report
                         row.漏洩数 = row.漏水数;        //X2.0以前で作成した漏水数を漏洩数でも読み込めるようにしておく。
 
                     mainData._MainData.Rows.Add(row);
-                    // Accepting after each add means rows loaded from a file do not count as
+                    // Accepting each added row means rows loaded from a file do not count as
                     // unsaved in Window_Closing. Rows imported from a ZIP are not accepted, so
                     // they do count.
-                    mainData.AcceptChanges();
+                    row.AcceptChanges();
                 }
 
                 // With no project yet, the file's project is added to the master as the selected
@@ -1142,7 +1142,7 @@ namespace miru2_report
             var combo = sender as ComboBox;
             var texttmp = combo.Text;
             combo.Items.Clear();
-            if (combo.Text == "満水")
+            if (texttmp == "満水")
             {
                 combo.Items.Add("満水");
             }

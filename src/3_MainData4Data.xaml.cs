@@ -263,32 +263,40 @@ namespace miru2_report
             };
             if (picopen.ShowDialog() == true)
             {
-                using (MagickImage im = new MagickImage(picopen.FileName))
+                // A file that does not decode is refused with the same message as a dropped one.
+                try
                 {
-                    using (MemoryStream mstrm = new MemoryStream())
+                    using (MagickImage im = new MagickImage(picopen.FileName))
                     {
-                        if (im.Width > 1024 || im.Height > 1024)
+                        using (MemoryStream mstrm = new MemoryStream())
                         {
-                            im.Resize(1024, 1024);
-                        }
-                        im.Write(mstrm, MagickFormat.Jpeg);
-                        MainData.MainDataRow p = (this.dataGrid.SelectedItem as MainData.MainDataRow);
-                        string picnum = (sender as MenuItem).Tag as string;
-                        switch (picnum)
-                        {
-                            case "写真1変更":
-                                p.写真1 = mstrm.ToArray();
-                                p.写真1_ena = true;
-                                this.image_写真1.GetBindingExpression(Image.SourceProperty).UpdateTarget();
-                                break;
-                            case "写真2変更":
-                                p.写真2 = mstrm.ToArray();
-                                p.写真2_ena = true;
-                                this.image_写真2.GetBindingExpression(Image.SourceProperty).UpdateTarget();
-                                break;
-                            default: break;
+                            if (im.Width > 1024 || im.Height > 1024)
+                            {
+                                im.Resize(1024, 1024);
+                            }
+                            im.Write(mstrm, MagickFormat.Jpeg);
+                            MainData.MainDataRow p = (this.dataGrid.SelectedItem as MainData.MainDataRow);
+                            string picnum = (sender as MenuItem).Tag as string;
+                            switch (picnum)
+                            {
+                                case "写真1変更":
+                                    p.写真1 = mstrm.ToArray();
+                                    p.写真1_ena = true;
+                                    this.image_写真1.GetBindingExpression(Image.SourceProperty).UpdateTarget();
+                                    break;
+                                case "写真2変更":
+                                    p.写真2 = mstrm.ToArray();
+                                    p.写真2_ena = true;
+                                    this.image_写真2.GetBindingExpression(Image.SourceProperty).UpdateTarget();
+                                    break;
+                                default: break;
+                            }
                         }
                     }
+                }
+                catch (MagickException)
+                {
+                    MessageBox.Show("このファイルは読み込めません", "読込エラー", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             }
         }
@@ -386,7 +394,8 @@ namespace miru2_report
         }
         private void button_upper_Click(object sender, RoutedEventArgs e)
         {
-            if (this.dataGrid.SelectedIndex != 0)
+            // -1 (no row selected) and the top row have nothing to move.
+            if (this.dataGrid.SelectedIndex > 0)
             {
                 MainData.MainDataRow p = (this.dataGrid.SelectedItem as MainData.MainDataRow);//現在選ばれている行
                 // The index is a position in the filtered view, so the neighbour is the one shown
@@ -409,7 +418,7 @@ namespace miru2_report
 
         private void button_lower_Click(object sender, RoutedEventArgs e)
         {
-            if (this.dataGrid.SelectedIndex < this.dataGrid.Items.Count - 1)
+            if (this.dataGrid.SelectedIndex >= 0 && this.dataGrid.SelectedIndex < this.dataGrid.Items.Count - 1)
             {
                 MainData.MainDataRow p = (this.dataGrid.SelectedItem as MainData.MainDataRow);//現在選ばれている行
                 // The neighbour is the next row in the filtered view. The guard above keeps

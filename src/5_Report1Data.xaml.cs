@@ -22,7 +22,7 @@ namespace miru2_report {
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e) {
-            rf.reportViewer1.RefreshReport();
+            rf?.reportViewer1.RefreshReport();
         }
 
         private void Window_Closed(object sender, EventArgs e) {

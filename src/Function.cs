@@ -205,11 +205,11 @@ namespace miru2_report
 
         /// <summary>
         /// The first byte is the most significant. {0x01,0x23,0x45} with len 3 gives 12345. A len
-        /// above 10 returns 0.
+        /// above 10, or a value past the range of long, returns 0.
         /// </summary>
         public long BCDlong(byte[] bcd, int sta, int len)
         {
-            long stepValue = 0;
+            decimal stepValue = 0;
             int kensa;
             int temp = 0;
             kensa = bcd.Length;
@@ -227,9 +227,9 @@ namespace miru2_report
                 // plus the low nibble, so 0x45 gives 45.
                 temp = ((bcd[i] / 0x10) * 0x10) / 0x10 * 10;
                 temp += (int)(bcd[i] % 0x10);
-                stepValue = stepValue + (long)(temp * (Math.Pow(10, (len - (i - sta) - 1) * 2)));
+                stepValue = stepValue + (decimal)(temp * (Math.Pow(10, (len - (i - sta) - 1) * 2)));
             }
-            return stepValue;
+            return stepValue <= long.MaxValue ? (long)stepValue : 0;
         }
 
         /// <summary>

@@ -219,8 +219,8 @@ namespace miru2_report
         //１つ上に移動ボタンをクリックした時
         private void Button上_Click(object sender, RoutedEventArgs e)
         {
-            // The top row has nothing above it.
-            if (dataGrid.SelectedIndex != 0)
+            // The top row has nothing above it, and -1 means no row is selected.
+            if (dataGrid.SelectedIndex > 0)
             {
                 // Rows are moved by swapping their column values, not their positions. The array
                 // bound to the grid keeps its order, so only the contents change places.
@@ -242,7 +242,7 @@ namespace miru2_report
         private void Button下_Click(object sender, RoutedEventArgs e)
         {
             // The bottom row has nothing below it.
-            if (dataGrid.SelectedIndex < (dataGrid.Items.Count - 1))
+            if (dataGrid.SelectedIndex >= 0 && dataGrid.SelectedIndex < (dataGrid.Items.Count - 1))
             {
                 object[] tmp = (dataGrid.SelectedItem as MainData.MainDataRow).ItemArray;
                 object[] downitm = (dataGrid.Items[dataGrid.SelectedIndex + 1] as MainData.MainDataRow).ItemArray;
@@ -655,7 +655,7 @@ namespace miru2_report
             ep.Excel_詳細グラフ((sender as Button).DataContext as MainData.MainDataRow);
 
             //マウスポインタを戻す
-            Mouse.OverrideCursor = Cursors.Arrow;
+            Mouse.OverrideCursor = null;
         }
 
         //グラフ範囲コンボボックス

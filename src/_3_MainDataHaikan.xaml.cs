@@ -513,10 +513,10 @@ namespace miru2_report
             ComboBox comboBox = sender as ComboBox;
             String text = comboBox.Text;
             comboBox.Items.Clear();
-            // The choices depend on the current text. A 満水 row is offered only 満水, while any other
-            // row is offered the three pressure kinds, so a row cannot switch between the
-            // water-fill and pressure families from the list.
-            if (comboBox.Text == "満水")
+            // The choices depend on the text saved before the clear. A 満水 row is offered only 満水,
+            // while any other row is offered the three pressure kinds, so a row cannot switch
+            // between the water-fill and pressure families from the list.
+            if (text == "満水")
             {
                 comboBox.Items.Add("満水");
             }
@@ -623,18 +623,25 @@ namespace miru2_report
         {
             Cursor = Cursors.Wait;
             excelExport.excel xcl = new excelExport.excel();
-            decimal max, min;
+            decimal max, min, range1, range2;
             // The two range boxes can be entered in either order. For example, "1.0" and "-4.0"
-            // give max 1.0 and min -4.0. decimal.Parse throws on text that is not a number.
-            if (decimal.Parse(combobox_グラフ範囲1.Text) > decimal.Parse(combobox_グラフ範囲2.Text))
+            // give max 1.0 and min -4.0. Text that is not a number, or an empty box, is refused
+            // with a message and the cursor is put back.
+            if (!decimal.TryParse(combobox_グラフ範囲1.Text, out range1) || !decimal.TryParse(combobox_グラフ範囲2.Text, out range2))
             {
-                max = decimal.Parse(combobox_グラフ範囲1.Text);
-                min = decimal.Parse(combobox_グラフ範囲2.Text);
+                Cursor = null;
+                MessageBox.Show("グラフ範囲を数値で入力してください。", "エラー", MessageBoxButton.OK, MessageBoxImage.Stop);
+                return;
+            }
+            if (range1 > range2)
+            {
+                max = range1;
+                min = range2;
             }
             else
             {
-                max = decimal.Parse(combobox_グラフ範囲2.Text);
-                min = decimal.Parse(combobox_グラフ範囲1.Text);
+                max = range2;
+                min = range1;
             }
             // The analysis uses the view's current row. IsSynchronizedWithCurrentItem keeps that
             // row in step with the grid selection.
