@@ -87,8 +87,11 @@ namespace miru2_report
                                 chartbase.tcount = 2160;
                                 break;
                             default:
+                                // An unlisted interval plans the whole sample area, whose trailing
+                                // fill values are then looked for as for the listed ones.
                                 chartbase.ttime = "";
-                                chartbase.tpitch = chartbase.tcount = 0;
+                                chartbase.tpitch = 0;
+                                chartbase.tcount = dsrow.データ.Length;
                                 break;
 
                         }
@@ -126,8 +129,10 @@ namespace miru2_report
                         chartbase.tcount = 1440;
                         break;
                     default:
+                        // An unlisted duration plans the whole sample area, as an unlisted interval does.
                         chartbase.ttime = "";
-                        chartbase.tpitch = chartbase.tcount = 0;
+                        chartbase.tpitch = 0;
+                        chartbase.tcount = dsrow.データ.Length;
                         break;
                 }
                 //满水II的是-20，其他机种是0
@@ -140,21 +145,20 @@ namespace miru2_report
                 else
                 {
                     // Scans backward from the second-to-last planned slot for the last sample that
-                    // differs from the fill value. The loop stops before index 0, so data_count is
-                    // that sample's index, not index plus one. Example: tcount 60 and slots 0 to
-                    // 40 hold data, so data_count becomes 40.
-                    for (do_count = chartbase.tcount - 2; do_count > 0; do_count--)
+                    // differs from the fill value, down to index 0, so data_count is that sample's
+                    // index plus one. Example: tcount 60 and slots 0 to 40 hold data, so
+                    // data_count becomes 41.
+                    for (do_count = chartbase.tcount - 2; do_count >= 0; do_count--)
                     {
                         if (dsrow.データ[do_count] != chk_data) 
                         { 
-                            chartbase.data_count = do_count;
+                            chartbase.data_count = do_count + 1;
                             break;
                         }
                     }
                 }
-                // If no slot from index 1 up holds data, the scan leaves data_count at 0. The
-                // count then falls back to the full planned count, so total_time never comes out
-                // as zero this way.
+                // If no slot holds data, the scan leaves data_count at 0. The count then falls
+                // back to the full planned count, so total_time never comes out as zero this way.
                 if (chartbase.data_count == 0)
                 {
                     chartbase.data_count = chartbase.tcount;

@@ -44,8 +44,9 @@ namespace miru2_report
         #endregion
 
         /// <summary>
-        /// Renders the embedded RDLC from summaryData. FileMode.Create overwrites any file already
-        /// at that path.
+        /// Renders the embedded RDLC from summaryData into the file the user chooses; a cancelled
+        /// dialog writes nothing. FileMode.Create overwrites any file already at that path, after
+        /// the dialog has asked.
         /// </summary>
         public void exportExcel()
         {
@@ -53,7 +54,12 @@ namespace miru2_report
             byte[] excelBytes = this.reportViewer1.LocalReport.Render("Excel");
 
             //Excelファイルの作成
-            string saveFile = "d:\\test.xls";
+            string saveFile;
+            using (var sfd = new SaveFileDialog { Title = "保存ファイル指定", Filter = "エクセルファイル|*.xls", OverwritePrompt = true, AddExtension = true })
+            {
+                if (sfd.ShowDialog() != DialogResult.OK) return;
+                saveFile = sfd.FileName;
+            }
             using (var stream = new System.IO.FileStream(saveFile, System.IO.FileMode.Create))
             {
                 //byte配列をストリームに書き込む
