@@ -452,7 +452,7 @@ namespace miru2_report
                     case "2時間": DataLength = 720; break;
                     case "24時間":
                     case "48時間": DataLength = 1440; break;
-                    default: DataLength = 0; break;
+                    default: DataLength = dataList.Count; break;    // 一覧にない試験時間はデータ全体
                 }
 
                 if (dataList.Count > DataLength)
@@ -484,7 +484,7 @@ namespace miru2_report
                 }
                 else
                 {
-                    for (int i = DataLength - 1; i > 0; i--)
+                    for (int i = DataLength - 1; i >= 0; i--)
                     {
                         if (dataList[i] != testerr)
                         {
@@ -493,7 +493,8 @@ namespace miru2_report
                         }
                         else if (i == 0)
                         {
-                            dataList.Add(decimal.Parse(sourcedr.終圧));
+                            // Every kept reading is filler: the final result of the record's kind is added.
+                            dataList.Add(decimal.Parse(sourcedr.試験種別 == "満水" ? sourcedr.水位変化 : sourcedr.終圧));
                             break;
                         }
                     }
@@ -590,13 +591,15 @@ namespace miru2_report
             // The label step is the smallest multiple of the pitch for which six steps reach the
             // end time. The axis end is then cut back to the smallest multiple of that step not
             // below the end time. For example, 10 min with pitch 1 gives step 2, first 12 and then
-            // 10.
-            while (endxlabel < endTimemin)
+            // 10. The step is at least one pitch, so an end time of 0 (a single reading or an
+            // unknown period) still gives a step and the cut ends.
+            do
             {
                 xlabel = xLabelPitch * multiple;
                 endxlabel = xlabel * xlabelCount;
                 multiple++;
             }
+            while (endxlabel < endTimemin);
             while (endxlabel - xlabel >= endTimemin)
             {
                 endxlabel = endxlabel - xlabel;
@@ -606,8 +609,8 @@ namespace miru2_report
 
             // Points per half label step. Only every datasampling-th reading is plotted. For
             // example, step 2 min at "10s" gives 2 × 6000 / 2 / 1000 = 6. A result of 0 plots
-            // every reading.
-            var datasampling = (uint)((xlabel * timediv / 2) / xSamplingSpan);
+            // every reading, as an unknown period (span 0) does.
+            var datasampling = xSamplingSpan == 0 ? 0 : (uint)((xlabel * timediv / 2) / xSamplingSpan);
             // One sample's length in axis units. For example, 1000 / 6000 ≈ 0.167 min. Plotted
             // times are rounded to one decimal.
             var xSamplingMinSpan = (decimal)xSamplingSpan / timediv;
@@ -634,7 +637,7 @@ namespace miru2_report
                 }
                 else
                 {
-                    if (i % datasampling == 0 || i == dataList.Count)
+                    if (i % datasampling == 0 || i == dataList.Count - 1)
                     {
                         ReportDataset.ReportChartData1Row graphdr = this.reportDataset.ReportChartData1.NewReportChartData1Row();
                         graphdr.データNo = datano;
@@ -792,8 +795,8 @@ namespace miru2_report
                 }
             }
 
-            distdr["グラフ縦軸最小値" + num] = gmax;
-            distdr["グラフ縦軸最大値" + num] = gmin;
+            distdr["グラフ縦軸最小値" + num] = gmin;
+            distdr["グラフ縦軸最大値" + num] = gmax;
             distdr["グラフ縦軸ステップ" + num] = ySpan;
             distdr["グラフ横軸タイトル" + num] = "経過時間(" + xunit + ")";
             distdr["グラフ横軸最大値" + num] = endxlabel;

@@ -122,7 +122,8 @@ namespace miru2_report {
                     datacnt = 1440;
                     break;
                     default:
-                    datacnt = 0;
+                    // An unlisted 試験時間 keeps the whole sample area.
+                    datacnt = data.Count;
                     break;
                 }
 
@@ -140,8 +141,8 @@ namespace miru2_report {
 
                 // Version 2 data ends with the stop value (-20 for 満水, otherwise 0) when the run
                 // finished its full length; otherwise the recorded final value is added as the
-                // last point. This assumes datacnt is above zero and the data has at least datacnt
-                // points, so an unknown 試験時間 or a short recording throws here.
+                // last point. This assumes the data has at least datacnt points, so a short
+                // recording throws here.
                 if (data[datacnt - 1] != stopdata) {
                     if (sourcedr.試験種別 == "満水") {
                         data.Add(decimal.Parse(sourcedr.水位変化));
@@ -251,12 +252,13 @@ namespace miru2_report {
             decimal latestvalue;
             j = 1;
             // Picks the smallest multiple of step whose six gridlines (gap) cover the run. With 60
-            // min and step 5, the interval is 10 and the axis maximum is 60.
-            while (ytime < xtemp) {
+            // min and step 5, the interval is 10 and the axis maximum is 60. At least one step is
+            // taken, so a run of length 0 still gets an interval and the cut below ends.
+            do {
                 interval = step * j;
                 ytime = interval * gap;
                 j++;
-            }
+            } while (ytime < xtemp);
 
             // Removes whole intervals while the axis would still reach past the end of the run.
             while (ytime - interval >= xtemp) {
@@ -267,7 +269,7 @@ namespace miru2_report {
             // are skipped between plotted points, and it is never less than 1, so the loop below
             // always ends.
             x = (uint) (interval * tmp / 2);
-            if (x > unittime) {
+            if (unittime > 0 && x > unittime) {
                 wait = (uint) (x / unittime);
             } else {
                 wait = 1;
@@ -419,10 +421,8 @@ namespace miru2_report {
                 ystep = 1M;
             }
 
-            // The higher value is stored in the 最小値 column and the lower one in 最大値, so the layout
-            // has to read these columns the other way round.
-            distdr.グラフ縦軸最小値 = xmax;
-            distdr.グラフ縦軸最大値 = xmin;
+            distdr.グラフ縦軸最小値 = xmin;
+            distdr.グラフ縦軸最大値 = xmax;
             distdr.グラフ縦軸ステップ = ystep;
             distdr.グラフ横軸タイトル = "経過時間(" + unit + ")";
             distdr.グラフ横軸最大値 = ytime;
@@ -477,12 +477,14 @@ namespace miru2_report {
             distdr.写真1タイトル = sourcedr.写真1title;
 
             // Works out padding so that the photo fits an 88 x 66 mm box, centered, with a 2 mm
-            // margin. Example: a 4:3 photo gives (66 - 88/1.3333)/2 + 2 = 2.0000mm top padding.
+            // margin. A photo at least as wide as the box (4:3) fills its width, a narrower one
+            // its height. Example: a 4:3 photo gives (66 - 88/1.3333)/2 + 2 = 2.0000mm top padding.
             // The image is decoded even when the photo is turned off, so 写真1 must hold valid image
             // bytes.
             img = Image.FromStream(new MemoryStream(sourcedr.写真1));
             filesize = (decimal) img.Width / (decimal) img.Height;
-            if (filesize > 1M) {
+            img.Dispose();
+            if (filesize >= 88M / 66M) {
                 distdr.写真1_PadH = "2mm";
                 distdr.写真1_PadV = ((66 - 88 / filesize) / 2 + 2).ToString("F4") + "mm";
             } else {
@@ -501,7 +503,8 @@ namespace miru2_report {
             // Same fitting as photo 1, and it also needs 写真2 to decode.
             img = Image.FromStream(new MemoryStream(sourcedr.写真2));
             filesize = (decimal) img.Width / (decimal) img.Height;
-            if (filesize > 1M) {
+            img.Dispose();
+            if (filesize >= 88M / 66M) {
                 distdr.写真2_PadH = "2mm";
                 distdr.写真2_PadV = ((66 - 88 / filesize) / 2 + 2).ToString("F4") + "mm";
             } else {

@@ -385,12 +385,11 @@ namespace miru2_report {
                     case "2時間": limittime = 3600 * 12 / 60; break;
                     case "24時間":
                     case "48時間": limittime = 3600 * 24 / 60; break;
-                    default: limittime = 0; break;
+                    default: limittime = data.Count; break;
                 }
                 // Version 3 and later rows skip this trimming, so limittime applies only to older
                 // data. Each case caps how many samples are kept; for example, "60分" gives 3600 *
-                // 6 / 60 = 360 samples. An unlisted duration gives 0, and then data[limittime - 1]
-                // reads index -1.
+                // 6 / 60 = 360 samples. An unlisted duration keeps the whole sample area.
                 if (data.Count > limittime) {
                     data.RemoveRange(limittime, data.Count - limittime);
                 }
@@ -411,12 +410,13 @@ namespace miru2_report {
                         data.Add(decimal.Parse(sourcedr.終圧));
                     }
                 } else {
-                    for (int i = limittime - 1; i > 0; i--) {
+                    for (int i = limittime - 1; i >= 0; i--) {
                         if (data[i] != num) {
                             data.RemoveRange(i + 1, limittime - i - 1);
                             break;
                         } else if (i == 0) {
-                            data.Add(decimal.Parse(sourcedr.終圧));
+                            // Every kept sample is filler: the final reading of the record's kind is added.
+                            data.Add(decimal.Parse(sourcedr.試験種別 == "満水" ? sourcedr.水位変化 : sourcedr.終圧));
                             break;
                         }
                     }
@@ -459,7 +459,7 @@ namespace miru2_report {
             uint elapsedTime;   // 経過時間
             // Span from the first sample to the last, in hundredths of a second. For example, 781
             // samples at "1s" give 780 * 100 = 78000, which is 13 min. An unknown period gives 0,
-            // and the d division further down then divides by zero.
+            // and every sample is then plotted at time 0.
             elapsedTime = (uint)(data.Count - 1) * timeIntervalMs;   // 実測データ数
 
             // 時間軸の単位の決定
@@ -500,11 +500,13 @@ namespace miru2_report {
             decimal a1 = 0;   // 1グリッド分の上下限値
             decimal b4 = 0;   // 横軸の最大値
             decimal c = 1;   // 倍数
-            while (b4 < e4) {
+            // At least one step is taken, so an elapsed time of 0 still gives a1 above 0 and the
+            // cut below ends.
+            do {
                 a1 = stepSize * c;
                 b4 = a1 * xsplit;
                 c++;
-            }
+            } while (b4 < e4);
             while (b4 - a1 >= e4) {
                 b4 = b4 - a1;
             }
@@ -512,7 +514,7 @@ namespace miru2_report {
             // 刻み
             uint a2 = (uint)(a1 * minsplit / 2);
             uint d = 1;
-            if (a2 > timeIntervalMs) {   // 換算後の時間刻みが10分の１を越えているとき
+            if (timeIntervalMs > 0 && a2 > timeIntervalMs) {   // 換算後の時間刻みが10分の１を越えているとき
                 d = (uint)(a2 / timeIntervalMs);
             }
             // f converts a sample index to axis units. At "1s" on the minute axis, f = 100 / 6000,
@@ -716,8 +718,8 @@ namespace miru2_report {
                 rangeStep = 1m;
             }
 
-            distdr["グラフ縦軸最小値" + colnostr] = rangeMax;
-            distdr["グラフ縦軸最大値" + colnostr] = rangeMin;
+            distdr["グラフ縦軸最小値" + colnostr] = rangeMin;
+            distdr["グラフ縦軸最大値" + colnostr] = rangeMax;
             distdr["グラフ縦軸ステップ" + colnostr] = rangeStep;
             distdr["グラフ横軸タイトル" + colnostr] = "経過時間(" + timeUnit + ")";
             distdr["グラフ横軸最大値" + colnostr] = b4;

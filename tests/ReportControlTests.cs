@@ -56,12 +56,18 @@ namespace miru2_report.Tests
             var row = Records.Td2("A棟", "竪主管", data: data);
             row["選択"] = true;
             row.写真1 = Records.Png(240, 320);
+            var wide = Records.Td2("A棟", "竪主管", data: data);
+            wide["選択"] = true;
+            wide.写真1 = Records.Png(350, 300);
 
-            var report = new _5_ReportForm1Data(data._MainData, MasterProject(), "一覧").report1DataSet.Report1Data.Single();
+            var reports = new _5_ReportForm1Data(data._MainData, MasterProject(), "一覧").report1DataSet.Report1Data.ToList();
 
+            var report = reports[0];
             Assert.Equal(new[] { "2mm", "21.2500mm" }, new[] { report.写真1_PadV, report.写真1_PadH });
             Assert.Equal(new[] { "2.0000mm", "2mm" }, new[] { report.写真2_PadV, report.写真2_PadH });
             Assert.Equal(DBNull.Value, report["写真2"]);
+            // Wider than square but narrower than the 88 x 66 box: it fills the box's height.
+            Assert.Equal(new[] { "2mm", "7.5000mm" }, new[] { reports[1].写真1_PadV, reports[1].写真1_PadH });
         }
 
         [Fact]
@@ -80,6 +86,25 @@ namespace miru2_report.Tests
             Assert.Equal("圧力(kPa)", report.グラフ縦軸タイトル);
             Assert.Equal("F0", report.グラフ縦軸書式);
             Assert.Equal(20m, report.グラフ縦軸ステップ);
+            Assert.Equal(new[] { 0m, 100m }, new[] { report.グラフ縦軸最小値, report.グラフ縦軸最大値 });
+        }
+
+        [Fact]
+        public void Report_controls_chart_a_record_with_an_unlisted_period_or_duration_without_hanging()
+        {
+            var data = new MainData();
+            var period = Records.Td2("A棟", "竪主管", data: data);
+            period.測定周期 = "";
+            var duration = Records.Td2("A棟", "竪主管", data: data);
+            duration.試験時間 = "";
+            period["選択"] = duration["選択"] = true;
+
+            var one = ReportFormTests.Within(() => new _5_ReportForm1Data(data._MainData, MasterProject(), "一覧")).report1DataSet.Report1DataChart;
+            var four = Pages(ReportFormTests.Within(() => new _5_ReportForm4Data(Records.List(period, duration), "室系統", MasterProject(), "データシート")));
+
+            Assert.All(one.Where(c => c.データNo == 0), c => Assert.Equal(0m, c.時間));
+            Assert.Equal(1.45m, one.Last(c => c.データNo == 1).値);
+            Assert.Equal(new object[] { 0, 1 }, new[] { four.Rows[0]["データNo1"], four.Rows[0]["データNo2"] });
         }
 
         [Fact]
@@ -102,6 +127,7 @@ namespace miru2_report.Tests
             Assert.Equal(false, pages.Rows[1]["グラフ表示2"]);
             Assert.Equal("B棟", pages.Rows[2]["棟場所1"]);
             Assert.Equal((byte)2, ((Report4DataSet.Report4DataRow)pages.Rows[0]).数表示数);
+            Assert.Equal(new object[] { 0.0m, 2.0m }, new[] { pages.Rows[0]["グラフ縦軸最小値1"], pages.Rows[0]["グラフ縦軸最大値1"] });
             Assert.Contains("[Report4DataChart]", Encoding.UTF8.GetString(rf.reportViewer1.LocalReport.Render("PDF")));
         }
 

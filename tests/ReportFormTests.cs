@@ -86,7 +86,7 @@ namespace miru2_report.Tests
         }
 
         [Fact]
-        public void A_version_2_water_chart_drops_the_unused_filler_readings()
+        public void A_version_2_water_chart_drops_the_unused_filler_readings_and_ends_on_the_last_reading()
         {
             var row = Records.Td2("A棟", "竪主管", kind: "満水");
             row.データ = Enumerable.Repeat(-1.0m, 30).Concat(Enumerable.Repeat(-20m, 30)).ToArray();
@@ -95,8 +95,34 @@ namespace miru2_report.Tests
 
             var points = rf.reportDataset.ReportChartData1;
             Assert.All(points, p => Assert.Equal(-1.0m, p.値));
-            Assert.Equal(10, points.Count);
-            Assert.Equal(4.5m, points.Last().時間);
+            // Every 3rd of the 30 readings, then the 30th, which the step skips.
+            Assert.Equal(11, points.Count);
+            Assert.Equal(4.8m, points.Last().時間);
+        }
+
+        [Fact]
+        public void A_record_with_an_unlisted_period_or_duration_is_charted_without_hanging()
+        {
+            var period = Records.Td2("A棟", "竪主管");
+            period.測定周期 = "";
+            var duration = Records.Td2("A棟", "竪主管");
+            duration.試験時間 = "";
+
+            var rf = Within(() => Report("室系統", period, duration));
+
+            var points = rf.reportDataset.ReportChartData1;
+            // Every reading of the first record sits at time 0; the second keeps its 60 readings
+            // and the final value.
+            Assert.Equal(61, points.Count(p => p.データNo == 0 && p.時間 == 0));
+            Assert.Equal(1.45m, points.Last(p => p.データNo == 1).値);
+        }
+
+        /// <summary>Builds the report on another thread and fails if it does not finish.</summary>
+        internal static T Within<T>(Func<T> build)
+        {
+            var task = System.Threading.Tasks.Task.Run(build);
+            Assert.True(task.Wait(TimeSpan.FromSeconds(30)), "the report did not finish");
+            return task.Result;
         }
 
         [Fact]
@@ -129,8 +155,8 @@ namespace miru2_report.Tests
 
             var pages = Report("室系統", water, pressure).reportDataset.ReportData;
 
-            Assert.Equal(new object[] { 2.0m, -12.0m, 2m }, new[] { pages[0]["グラフ縦軸最小値1"], pages[0]["グラフ縦軸最大値1"], pages[0]["グラフ縦軸ステップ1"] });
-            Assert.Equal(new object[] { 0.5m, 0.0m, 0.1m }, new[] { pages[1]["グラフ縦軸最小値1"], pages[1]["グラフ縦軸最大値1"], pages[1]["グラフ縦軸ステップ1"] });
+            Assert.Equal(new object[] { -12.0m, 2.0m, 2m }, new[] { pages[0]["グラフ縦軸最小値1"], pages[0]["グラフ縦軸最大値1"], pages[0]["グラフ縦軸ステップ1"] });
+            Assert.Equal(new object[] { 0.0m, 0.5m, 0.1m }, new[] { pages[1]["グラフ縦軸最小値1"], pages[1]["グラフ縦軸最大値1"], pages[1]["グラフ縦軸ステップ1"] });
             Assert.Equal(pages[1]["グラフ縦軸ステップ1"], pages[1]["グラフ縦軸2ステップ1"]);
         }
 
