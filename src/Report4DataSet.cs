@@ -1,7 +1,8 @@
 namespace miru2_report {
 
-    // The rest of the typed DataSet of Report4DataSet.Designer.cs and Report4DataSet.2.Designer.cs: the DataSet,
-    // the column fields, the chart table and the row classes, with the members _5_ReportForm4Data calls.
+    // The rest of the typed DataSet of Report4DataSet.Designer.cs and Report4DataSet.InitClass.Designer.cs:
+    // the DataSet, the column fields, the chart table and the row classes, with the members
+    // _5_ReportForm4Data calls.
     public partial class Report4DataSet {
 
         private Report4DataDataTable tableReport4Data;
