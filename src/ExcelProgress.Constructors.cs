@@ -102,7 +102,7 @@ namespace miru2_report
             }
             // The page count is passed with this test's column layout, so each count must be
             // paired with the LineColumn of the same test.
-            dd(pages圧力, lCol圧力);
+            WritePageHeaders(pages圧力, lCol圧力);
 
             worksheet = sheets["空圧試験一覧表"];
             int pages空圧 = grp空圧.Length;
@@ -110,7 +110,7 @@ namespace miru2_report
             {
                 pages空圧 += (grp空圧[i].Count() - 1) / 30;
             }
-            dd(pages空圧, lCol空圧);
+            WritePageHeaders(pages空圧, lCol空圧);
 
             worksheet = sheets["満水試験一覧表"];
             int pages満水 = grp満水.Length;
@@ -118,7 +118,7 @@ namespace miru2_report
             {
                 pages満水 += (grp満水[i].Count() - 1) / 30;
             }
-            dd(pages満水, lCol満水);
+            WritePageHeaders(pages満水, lCol満水);
         }
     }
 }

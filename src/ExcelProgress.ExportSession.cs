@@ -1,6 +1,4 @@
-using System;
 using System.Windows;
-using System.Windows.Threading;
 
 namespace miru2_report;
 

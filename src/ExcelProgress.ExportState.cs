@@ -2,7 +2,6 @@ using Microsoft.Win32;
 using System;
 using System.IO;
 using System.Linq;
-using System.Windows;
 using Window = System.Windows.Window;
 
 namespace miru2_report

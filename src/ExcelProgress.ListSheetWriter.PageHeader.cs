@@ -4,7 +4,7 @@ namespace miru2_report
 {
     public partial class ExcelProgress : Window
     {
-        private sealed partial class p
+        private sealed partial class ListSheetWriter
         {
             /// <summary>
             /// 挿入時に既存の行を下へずらす指定
@@ -16,7 +16,7 @@ namespace miru2_report
             /// </summary>
             /// <param name="destpage"></param>
             /// <param name="lclm"></param>
-            internal void dd(int destpage, ExcelProgress.LineColumn lclm)
+            internal void WritePageHeaders(int destpage, ExcelProgress.LineColumn lclm)
             {
                 range = worksheet.Cells[3, 2];
                 range.Value = kojiinfo.工事名称title;

@@ -1,20 +1,12 @@
 namespace miru2_report {
-    using System;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Forms;
-    using System.Windows.Interop;
-    using ImageMagick;
-    using Microsoft.Win32;
-
     public partial class ExcelProgress : System.Windows.Window, System.Windows.Markup.IComponentConnector {
-        private sealed partial class p {
+        private sealed partial class ListSheetWriter {
             /// <summary>
             /// Writes one test record into row rowindex, taking each target column from lclm so the
             /// same code serves different report layouts. Cells that are skipped keep whatever the
             /// template already holds.
             /// </summary>
-            internal void dh(MainData.MainDataRow writerow, int rowindex, ExcelProgress.LineColumn lclm) {
+            internal void WriteRow(MainData.MainDataRow writerow, int rowindex, ExcelProgress.LineColumn lclm) {
                 this.range = this.worksheet.Cells[rowindex, lclm.試験日];
                 this.range.Value = writerow.開始日時;
                 this.range = this.worksheet.Cells[rowindex, lclm.室系統];

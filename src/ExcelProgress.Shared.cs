@@ -83,13 +83,13 @@ namespace miru2_report
         }
 
         /// <summary>Progress shown when the export starts; called from a worker thread.</summary>
-        void cp()
+        void ShowStartProgress()
         {
             ShowProgress("作成開始");
         }
 
         /// <summary>Progress shown while the records are written; called from a worker thread.</summary>
-        void cp1()
+        void ShowWritingProgress()
         {
             ShowProgress("データ書き込み中");
         }
@@ -130,8 +130,8 @@ namespace miru2_report
         /// </summary>
         object Excel_室系統別一覧_sheethead(dynamic excelApp, MasterData.工事情報Row kojiinfo, 一覧種別 shube)
         {
-            var writer = new p { worksheet = excelApp.ActiveWorkbook.Worksheets["一覧表"], kojiinfo = kojiinfo, dataRows = dataRows };
-            writer.dd((dataRows.Length - 1) / 30 + 1, Layout(shube));
+            var writer = new ListSheetWriter { worksheet = excelApp.ActiveWorkbook.Worksheets["一覧表"], kojiinfo = kojiinfo, dataRows = dataRows };
+            writer.WritePageHeaders((dataRows.Length - 1) / 30 + 1, Layout(shube));
             return true;
         }
 
@@ -153,8 +153,8 @@ namespace miru2_report
                 range = worksheet.Cells[6 + 44 * (index / 30), 2];
                 range.Value = valuerow.室系統;
             }
-            var writer = new p { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = dataRows };
-            writer.dh(valuerow, ListRow(index), lCol);
+            var writer = new ListSheetWriter { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = dataRows };
+            writer.WriteRow(valuerow, ListRow(index), lCol);
             range = writer.range;
             return true;
         }
@@ -190,7 +190,7 @@ namespace miru2_report
             state.pages空圧 = Pages(state.grp空圧);
             state.pages満水 = Pages(state.grp満水);
             if (state.rows圧力.Length == 0)
-                mk_rows_圧力();
+                圧力生データワークシートに検査データテーブルを書き込む();
             if (state.rows空圧.Length == 0)
                 Session().空圧生データワークシートに検査データテーブルを書き込む();
             if (state.rows満水.Length == 0)
@@ -212,7 +212,7 @@ namespace miru2_report
         /// <summary>Step 4: the raw data of the pressure tests.</summary>
         void Excel_圧力一覧用(dynamic sheets)
         {
-            mk_rows_圧力();
+            圧力生データワークシートに検査データテーブルを書き込む();
         }
 
         /// <summary>Step 5: the raw data of the air-pressure tests.</summary>
@@ -231,7 +231,7 @@ namespace miru2_report
         void PreparePages(dynamic sheets, string name, MainData.MainDataRow[] rows, int pages, LineColumn lCol)
         {
             if (rows.Length > 0)
-                new p { worksheet = sheets[name], kojiinfo = kojiinfo, dataRows = rows }.dd(pages, lCol);
+                new ListSheetWriter { worksheet = sheets[name], kojiinfo = kojiinfo, dataRows = rows }.WritePageHeaders(pages, lCol);
         }
 
         ExportSession Session()
@@ -270,7 +270,7 @@ namespace miru2_report
             }
         }
 
-        private sealed partial class p
+        private sealed partial class ListSheetWriter
         {
             internal dynamic range;
             internal dynamic worksheet;

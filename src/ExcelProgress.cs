@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using System.Windows;
-using System.Windows.Controls;
 
 using miru2_report.excel;
 
@@ -222,7 +221,7 @@ namespace miru2_report
             }
             // The measured time is the valid count times the interval in seconds. Example:
             // data_count 360 at a 10 s pitch gives 3600 seconds.
-            chartbase.total_time = (double)chartbase.data_count * chartbase.tpitch; 
+            chartbase.total_time = chartbase.data_count * chartbase.tpitch;
             for (int i = 0; i < chartbase.data_count && i < dsrow.データ.Length; i++)
             {
                 chartbase.max_data = System.Math.Max(chartbase.max_data, dsrow.データ[i]);
@@ -230,7 +229,7 @@ namespace miru2_report
             }
             // The work is synchronous; the Task only wraps the finished result for awaiting
             // callers.
-            return Task.FromResult<ChartBase>(chartbase);
+            return Task.FromResult(chartbase);
         }
     }
 }

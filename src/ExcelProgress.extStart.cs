@@ -1,9 +1,4 @@
-using System.Data.OleDb;
-using System.IO;
-using System.IO.Compression;
 using System.Windows;
-using System.Windows.Controls;
-using File = System.IO.File;
 
 namespace miru2_report
 {

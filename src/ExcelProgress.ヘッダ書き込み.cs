@@ -1,7 +1,4 @@
 using System;
-using System.Windows;
-using System.Windows.Controls;
-using Microsoft.Reporting.WinForms;
 
 namespace miru2_report
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Windows;
 using System.Runtime.InteropServices;
-
-using System.Windows.Threading;
-using System.Windows.Documents;
-using static miru2_report.ExcelProgress;
 using System.Threading.Tasks;
 
 namespace miru2_report
@@ -24,9 +20,6 @@ namespace miru2_report
             progbar.Maximum = 4 + dataRows.Length; //作成開始通知＋保存ファイル確認もプログレス画面
             Title = "一覧表作成中";
             LineColumn lCol = default(LineColumn);
-            int ftype = 0;
-            if (kojiinfo.漏洩数表示) ftype++;
-            if (kojiinfo.配管延長表示) ftype++;
 
             var shube = new 一覧種別();
 
@@ -47,7 +40,7 @@ namespace miru2_report
             // Yielding once lets the window render on the UI thread before the background work
             // starts.
             await Task.Delay(1); //MyFormの戻りを待ってメインスレッドでプログレス画面表示する
-            await Task.Run(() => cp()); //plogressbar更新
+            await Task.Run(() => ShowStartProgress()); //plogressbar更新
 
             // These flags mark which test kinds appear in the data. The header and title writers
             // get them through shube.
@@ -91,7 +84,7 @@ namespace miru2_report
                 await Task.Run(() => Excel_室系統別一覧_sheethead(excelApp, kojiinfo, shube));  //2.シートタイトル書き込み
                 if (cancelFlag) { Close(); return; }
                 progbar.Value++;
-                await Task.Run(() => cp1()); //plogressbar更新
+                await Task.Run(() => ShowWritingProgress()); //plogressbar更新
                 if (cancelFlag) { Close(); return; }
                 progbar.Value++;
                 index = 0;

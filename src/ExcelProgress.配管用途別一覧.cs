@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows;
-using System.Windows.Threading;
 using System.Data;
 using System.Threading.Tasks;
 
@@ -273,7 +272,7 @@ namespace miru2_report
                     // This sheet name must exist in the workbook, or the indexer fails before the
                     // loop.
                     worksheet = sheets["圧力試験一覧表"];
-                    var writer圧力 = new p { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = rows圧力 };
+                    var writer圧力 = new ListSheetWriter { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = rows圧力 };
                     int index圧力 = 0;
                     for (int i = 0; i < grp圧力.Length; i++)
                     {
@@ -283,7 +282,7 @@ namespace miru2_report
                         index圧力 = NextPage(index圧力);
                         for (int j = 0; j < rows圧力2.Length; j++)
                         {
-                            writer圧力.dh(rows圧力2[j], ListRow(index圧力++), lCol圧力);
+                            writer圧力.WriteRow(rows圧力2[j], ListRow(index圧力++), lCol圧力);
                             if (cancelFlag)
                             {
                                 //キャンセルされた
@@ -301,7 +300,7 @@ namespace miru2_report
                 if (rows空圧.Length > 0)
                 {
                     worksheet = sheets["空圧試験一覧表"];
-                    var writer空圧 = new p { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = rows空圧 };
+                    var writer空圧 = new ListSheetWriter { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = rows空圧 };
                     int index空圧 = 0;
                     for (int i = 0; i < grp空圧.Length; i++)
                     {
@@ -309,7 +308,7 @@ namespace miru2_report
                         index空圧 = NextPage(index空圧);
                         for (int j = 0; j < rows空圧2.Length; j++)
                         {
-                            writer空圧.dh(rows空圧2[j], ListRow(index空圧++), lCol空圧);
+                            writer空圧.WriteRow(rows空圧2[j], ListRow(index空圧++), lCol空圧);
                             if (cancelFlag)
                             {
                                 //キャンセルされた
@@ -327,7 +326,7 @@ namespace miru2_report
                 if (rows満水.Length > 0)
                 {
                     worksheet = sheets["満水試験一覧表"];
-                    var writer満水 = new p { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = rows満水 };
+                    var writer満水 = new ListSheetWriter { worksheet = worksheet, kojiinfo = kojiinfo, dataRows = rows満水 };
                     int index満水 = 0;
                     for (int i = 0; i < grp満水.Length; i++)
                     {
@@ -335,7 +334,7 @@ namespace miru2_report
                         index満水 = NextPage(index満水);
                         for (int j = 0; j < rows満水2.Length; j++)
                         {
-                            writer満水.dh(rows満水2[j], ListRow(index満水++), lCol満水);
+                            writer満水.WriteRow(rows満水2[j], ListRow(index満水++), lCol満水);
                             if (cancelFlag)
                             {
                                 //キャンセルされた
