@@ -1,13 +1,7 @@
-using Microsoft.Win32;
-using Microsoft.Reporting.WinForms;
-using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
 using System.Windows;
-using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using System.Data.SqlClient;
 using System.Linq;
 
 namespace miru2_report

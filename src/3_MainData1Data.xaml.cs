@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -10,8 +9,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using ImageMagick;
 using Microsoft.Win32;
-using System.Data.SqlClient;
-using System.Data.Common;
 
 namespace miru2_report
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Data;
 using System.Windows;
-using Microsoft.Reporting.WinForms;
 
 namespace miru2_report
 {

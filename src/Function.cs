@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.IO;
 
 namespace miru2_report
@@ -43,43 +42,43 @@ namespace miru2_report
                 MasterData md = new MasterData();
                 foreach (string d_name in default_棟)
                 {
-                    MasterData.棟工区建物用途Row dr = (MasterData.棟工区建物用途Row)md.棟工区建物用途.New棟工区建物用途Row();
+                    MasterData.棟工区建物用途Row dr = md.棟工区建物用途.New棟工区建物用途Row();
                     dr[0] = d_name;
                     md.棟工区建物用途.Rows.Add(dr);
                 }
                 foreach (string d_name in default_室)
                 {
-                    MasterData.室系統Row dr = (MasterData.室系統Row)md.室系統.New室系統Row();
+                    MasterData.室系統Row dr = md.室系統.New室系統Row();
                     dr[0] = d_name;
                     md.室系統.Rows.Add(dr);
                 }
                 foreach (string d_name in default_配管用途満水)
                 {
-                    MasterData.配管用途満水Row dr = (MasterData.配管用途満水Row)md.配管用途満水.New配管用途満水Row();
+                    MasterData.配管用途満水Row dr = md.配管用途満水.New配管用途満水Row();
                     dr[0] = d_name;
                     md.配管用途満水.Rows.Add(dr);
                 }
                 foreach (string d_name in default_配管用途圧力)
                 {
-                    MasterData.配管用途圧力Row dr = (MasterData.配管用途圧力Row)md.配管用途圧力.New配管用途圧力Row();
+                    MasterData.配管用途圧力Row dr = md.配管用途圧力.New配管用途圧力Row();
                     dr[0] = d_name;
                     md.配管用途圧力.Rows.Add(dr);
                 }
                 foreach (string d_name in default_配管材料)
                 {
-                    MasterData.配管材料Row dr = (MasterData.配管材料Row)md.配管材料.New配管材料Row();
+                    MasterData.配管材料Row dr = md.配管材料.New配管材料Row();
                     dr[0] = d_name;
                     md.配管材料.Rows.Add(dr);
                 }
                 foreach (string d_name in default_接合種別)
                 {
-                    MasterData.接合種別Row dr = (MasterData.接合種別Row)md.接合種別.New接合種別Row();
+                    MasterData.接合種別Row dr = md.接合種別.New接合種別Row();
                     dr[0] = d_name;
                     md.接合種別.Rows.Add(dr);
                 }
                 foreach (string d_name in default_帳票タイトル)
                 {
-                    MasterData.帳票タイトルRow dr = (MasterData.帳票タイトルRow)md.帳票タイトル.New帳票タイトルRow();
+                    MasterData.帳票タイトルRow dr = md.帳票タイトル.New帳票タイトルRow();
                     dr[0] = d_name;
                     md.帳票タイトル.Rows.Add(dr);
                 }
@@ -157,8 +156,6 @@ namespace miru2_report
         public string BCDString(byte[] bcd, int sta, int len, int zero)
         {
             string[] str = new string[len];
-            int kensa;
-            kensa = bcd.Length;
             for (int i = sta; i < sta + len; i++)
             {
                 //バイト表記からBCD表記変換
@@ -188,8 +185,6 @@ namespace miru2_report
         public byte[] BCDByte(byte[] bcd, int sta, int len)
         {
             byte[] buf = new byte[len * 2];
-            int kensa;
-            kensa = bcd.Length;
             for (int i = sta; i < sta + len; i++)
             {
                 //バイト表記からBCD表記変換
@@ -210,12 +205,10 @@ namespace miru2_report
         public long BCDlong(byte[] bcd, int sta, int len)
         {
             decimal stepValue = 0;
-            int kensa;
             int temp = 0;
-            kensa = bcd.Length;
             if (len > 10)
             {
-                return (int)0;
+                return 0;
             }
             for (int i = sta; i < sta + len; i++)
             {
@@ -223,10 +216,9 @@ namespace miru2_report
                 // BCD 1byte 0x00～0x99
                 if (bcd[i] / 0x10 >= 0x0a) bcd[i] = (byte)(bcd[i] % 0x10); //「8× h」
                 if (bcd[i] % 0x10 >= 0x0a) bcd[i] = (byte)(bcd[i] - bcd[i] % 0x10); //「×8 h」
-                // The multiply and divide by 0x10 cancel out. temp is the high nibble times 10
-                // plus the low nibble, so 0x45 gives 45.
-                temp = ((bcd[i] / 0x10) * 0x10) / 0x10 * 10;
-                temp += (int)(bcd[i] % 0x10);
+                // temp is the high nibble times 10 plus the low nibble, so 0x45 gives 45.
+                temp = bcd[i] / 0x10 * 10;
+                temp += bcd[i] % 0x10;
                 stepValue = stepValue + (decimal)(temp * (Math.Pow(10, (len - (i - sta) - 1) * 2)));
             }
             return stepValue <= long.MaxValue ? (long)stepValue : 0;

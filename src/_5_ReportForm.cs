@@ -553,7 +553,7 @@ namespace miru2_report
             {
                 xunit = "min";
                 timediv = 6000;	// 60x100
-                endTimemin = (decimal)endTime / timediv;
+                endTimemin = endTime / timediv;
 
                 if (endTimemin <= 9) // 9分以内
                 {
@@ -572,14 +572,14 @@ namespace miru2_report
             {
                 xunit = "hour";
                 timediv = 360000;	// 60x60x100
-                endTimemin = (decimal)endTime / timediv;
+                endTimemin = endTime / timediv;
                 xLabelPitch = new decimal(1.0);
             }
             else												// 144時間超過
             {
                 xunit = "day";
                 timediv = 8640000;	// 60x60x24x100
-                endTimemin = (decimal)endTime / timediv;
+                endTimemin = endTime / timediv;
                 xLabelPitch = new decimal(1.0);
             }
 
@@ -613,7 +613,7 @@ namespace miru2_report
             var datasampling = xSamplingSpan == 0 ? 0 : (uint)((xlabel * timediv / 2) / xSamplingSpan);
             // One sample's length in axis units. For example, 1000 / 6000 ≈ 0.167 min. Plotted
             // times are rounded to one decimal.
-            var xSamplingMinSpan = (decimal)xSamplingSpan / timediv;
+            var xSamplingMinSpan = xSamplingSpan / timediv;
 
 
             #region グラフデータ生成

@@ -1,7 +1,6 @@
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -277,7 +276,7 @@ namespace miru2_report {
 
             // Hours, minutes or days per sample. Point n is plotted at n * value, rounded to one
             // decimal place.
-            value = (decimal) unittime / tmp;
+            value = unittime / tmp;
 
 
             // サンプルデータ
@@ -482,7 +481,7 @@ namespace miru2_report {
             // The image is decoded even when the photo is turned off, so 写真1 must hold valid image
             // bytes.
             img = Image.FromStream(new MemoryStream(sourcedr.写真1));
-            filesize = (decimal) img.Width / (decimal) img.Height;
+            filesize = (decimal) img.Width / img.Height;
             img.Dispose();
             if (filesize >= 88M / 66M) {
                 distdr.写真1_PadH = "2mm";
@@ -502,7 +501,7 @@ namespace miru2_report {
 
             // Same fitting as photo 1, and it also needs 写真2 to decode.
             img = Image.FromStream(new MemoryStream(sourcedr.写真2));
-            filesize = (decimal) img.Width / (decimal) img.Height;
+            filesize = (decimal) img.Width / img.Height;
             img.Dispose();
             if (filesize >= 88M / 66M) {
                 distdr.写真2_PadH = "2mm";

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using System.Linq;
 using System.Text;
 using System.Collections.ObjectModel;
 
@@ -472,7 +471,7 @@ namespace miru2_report {
             if (elapsedTime <= 1080000) {     // 180分以下
                 timeUnit = "min";
                 minsplit = 6000;    // 6000 : 1分を単位にする。
-                e4 = (decimal)elapsedTime / minsplit;  // 横軸1分刻みの最大値。
+                e4 = elapsedTime / minsplit;  // 横軸1分刻みの最大値。
                 // Shorter tests get finer grid steps, so a 5 min test is not squeezed into one or
                 // two grid lines.
                 if (e4 <= 9m) {
@@ -486,12 +485,12 @@ namespace miru2_report {
                 //144時間以下
                 timeUnit = "hour";
                 minsplit = 360000;    // 360000 : 時を単位にする。
-                e4 = (decimal)elapsedTime / minsplit;  // 横軸1時間刻みの最大値。
+                e4 = elapsedTime / minsplit;  // 横軸1時間刻みの最大値。
                 stepSize = 1m;
             } else {
                 timeUnit = "day";
                 minsplit = 8640000;    // 8640000 : 24時間を単位にする。
-                e4 = (decimal)elapsedTime / minsplit;  // 横軸1日刻みの最大値。
+                e4 = elapsedTime / minsplit;  // 横軸1日刻みの最大値。
                 stepSize = 1m;
             }
 
@@ -515,11 +514,11 @@ namespace miru2_report {
             uint a2 = (uint)(a1 * minsplit / 2);
             uint d = 1;
             if (timeIntervalMs > 0 && a2 > timeIntervalMs) {   // 換算後の時間刻みが10分の１を越えているとき
-                d = (uint)(a2 / timeIntervalMs);
+                d = a2 / timeIntervalMs;
             }
             // f converts a sample index to axis units. At "1s" on the minute axis, f = 100 / 6000,
             // so sample 90 sits at 1.5 min.
-            decimal f = (decimal)timeIntervalMs / minsplit;
+            decimal f = timeIntervalMs / minsplit;
 
             decimal timeStampMin = data[0];
             decimal timeStampMax = data[0];

@@ -1,10 +1,6 @@
 using System.Data;
-using System.IO;
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 using System.Collections.ObjectModel;
-using excelExport;
-using System.Data.OleDb;
 
 namespace miru2_report
 {
