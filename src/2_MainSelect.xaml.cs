@@ -214,7 +214,6 @@ namespace miru2_report
                     }
                 }
 
-                Function func = new Function();
                 // The master is saved even when the user answers No. The loop below then copies
                 // the selected master project into mainData and binds it to the group box.
                 func.MasterSave(masterData);
@@ -241,8 +240,6 @@ namespace miru2_report
 
         private void ZipOpen(string zipfilename)
         {
-            Function func = new Function();
-
             using (var fs = File.OpenRead(zipfilename))
             {
                 using (var za = new ZipArchive(fs, ZipArchiveMode.Read))

@@ -534,7 +534,6 @@ namespace miru2_report
         {
             if (dataGrid.SelectedIndex > 0)
             {
-                var ix = dataGrid.SelectedIndex;
                 MainData.MainDataRow cur = dataGrid.SelectedItem as MainData.MainDataRow;
                 MainData.MainDataRow prev = dataGrid.Items[dataGrid.SelectedIndex - 1] as MainData.MainDataRow;
 
@@ -559,7 +558,6 @@ namespace miru2_report
             // row.
             if (dataGrid.SelectedIndex >= 0 && dataGrid.SelectedIndex < dataGrid.Items.Count - 1)
             {
-                var ix = dataGrid.SelectedIndex;
                 MainData.MainDataRow cur = dataGrid.SelectedItem as MainData.MainDataRow;
                 MainData.MainDataRow next = dataGrid.Items[dataGrid.SelectedIndex + 1] as MainData.MainDataRow;
 
