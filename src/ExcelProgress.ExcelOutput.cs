@@ -8,7 +8,6 @@ namespace miru2_report
 {
     // ExcelProgress.xaml の相互作用ロジック
     public partial class ExcelProgress
-
     {
         /* 途中に配置する小計 step数 */
         const int Group_Count = 30;
@@ -47,25 +46,25 @@ namespace miru2_report
                     if (pagedate_min > valuerow.開始日時) pagedate_min = valuerow.開始日時;
 
                     // 途中集計作成
-                    if (index % 30 == 0)
+                    if (index % Group_Count == 0)
                     {
                         // The header row of page p is 6 + 44·p, e.g. row 6 for page 0 and row 50
                         // for page 1; the first record of a page writes its system here.
-                        range = worksheet.Cells[6 + 44 * ((index) / 30), 2];
+                        range = worksheet.Cells[6 + 44 * (index / Group_Count), 2];
                         range.Value = valuerow.室系統;
                     }
 
                     // A page header is finished on its 30th row or on the last record, so a short
                     // final page still gets its system and date range.
-                    if (index % 30 == (Group_Count - 1) || index == dataRows.Length - 1)
+                    if (index % Group_Count == (Group_Count - 1) || index == dataRows.Length - 1)
                     {
-                        range = worksheet.Cells[6 + 44 * ((index) / 30), 12];
+                        range = worksheet.Cells[6 + 44 * (index / Group_Count), 12];
                         range.Value = valuerow.室系統;
 
-                        range = worksheet.Cells[6 + 44 * ((index) / 30), 19];
+                        range = worksheet.Cells[6 + 44 * (index / Group_Count), 19];
                         range.Value = pagedate_min;
 
-                        range = worksheet.Cells[6 + 44 * ((index) / 30), 29];
+                        range = worksheet.Cells[6 + 44 * (index / Group_Count), 29];
                         range.Value = pagedate_max;
 
                         // The bounds are reset so the next page's range covers only its own rows.
@@ -74,7 +73,7 @@ namespace miru2_report
                     }
 
                     // 一般集計編集
-                    ipos = 9 + index + 14 * ((index) / 30);
+                    ipos = 9 + index + 14 * (index / Group_Count);
                     range = worksheet.Cells[ipos, lCol.試験日];
                     range.Value = valuerow.開始日時;
 
