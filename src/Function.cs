@@ -205,7 +205,7 @@ namespace miru2_report
         public long BCDlong(byte[] bcd, int sta, int len)
         {
             decimal stepValue = 0;
-            int temp = 0;
+            int temp;
             if (len > 10)
             {
                 return 0;

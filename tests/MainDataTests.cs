@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using miru2_report;
 using Xunit;
 
 namespace miru2_report.Tests

@@ -1,7 +1,8 @@
 // STAND-IN: a plain replacement for Microsoft.Reporting.WinForms (ReportViewer), which the package
 // registry here does not serve. Every build uses it, on Windows too (src/miru2_report.csproj
-// references it with no condition). It has only the types and members the program uses. It loads the RDLC, checks that every dataset it declares has a
-// data source, and renders the data sources' rows as text: no layout or chart engine.
+// references it with no condition). It has only the types and members the program uses. It loads
+// the RDLC, checks that every dataset it declares has a data source, and renders the data sources'
+// rows as text: no layout or chart engine.
 using System;
 using System.Collections;
 using System.Collections.Generic;
