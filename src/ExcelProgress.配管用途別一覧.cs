@@ -20,7 +20,7 @@ namespace miru2_report
         public async Task Excel_配管用途別一覧Async(MainData.MainDataRow[] dataRows, MasterData.工事情報Row kojiinfo)
         {
             (this.DataContext as ProgressBar).Progress = 0;
-            progbar.Minimum =　0;
+            progbar.Minimum = 0;
             // There are nine fixed stage increments plus one per record counted in the per-group
             // loops. For example, 5 rows gives Maximum 9 + 5 = 14. A row matching more than
             // one test type is counted once per matching loop.
